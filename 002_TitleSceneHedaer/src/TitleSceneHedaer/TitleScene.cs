@@ -356,7 +356,7 @@ public class TitleScene : BaseScene
 		if( m_priritec_news == null ){
 			m_priritec_news = this.gameObject.AddComponent<PriritecNews>();
 			m_priritec_news.Create(
-				( SingletonMonoBehaviour<LocaleManager>.Instance.m_now_language == eLocaleLanguage.Japanese ? "ja" : "en" )
+				( SingletonMonoBehaviour<LocaleManager>.Instance.m_now_language == eLocaleLanguage.JPN ? "ja" : "en" )
 			);
 		}
 		this.NewsShow();
@@ -558,7 +558,7 @@ public class TitleScene : BaseScene
 		case UserUI.eButtonUniquType.Title_Facebook:
 			// facebook押下
 			switch( SingletonMonoBehaviour<LocaleManager>.Instance.m_now_language ){
-			case eLocaleLanguage.Japanese:
+			case eLocaleLanguage.JPN:
 				// The URL opens one frame later through a coroutine instead of from inside the
 				// input handling.
 				this.StartCoroutine(
@@ -1083,7 +1083,7 @@ namespace TitleSceneHedaer {
 		/** 「なまえ」上書きチェックオブジェクトの「はい」 */
 		public const string TITLE_NAME_CHECK_YES_BUTTON_PATH = "Check/Window/ButtonSpace/Yes";
 		/** 「なまえ」上書きチェックオブジェクトの「いいえ」 */
-		public const string TITLE_NAME_CHECK_NO_BUTTON_PATH = "Check/Window/ButtonSpace/Yes";
+		public const string TITLE_NAME_CHECK_NO_BUTTON_PATH = "Check/Window/ButtonSpace/No";
 
 		/** 利用規約Canvasの表示場所 */
 		public const string EULA_CHECK_PATH = "Window";
