@@ -10,12 +10,18 @@ public class TitleSceneTests
 {
 	private string m_dir;
 
-	/** 記録（system.dat、user1.dat）と EULA の同意を置いてからタイトルを起こし、フェード待ちを終える */
+	/** 記録（system.dat、user1.dat）を置き、EULA に同意してからタイトルを起こし、フェード待ちを終える */
 	private TitleHost Start( string system = null, string user = null, bool eulaAgreed = false, string lang = "en_US.UTF-8" ){
 		this.m_dir = Engine.Reset( lang );
 		if( system != null ){ File.WriteAllText( Path.Combine( this.m_dir, "system.dat" ), system ); }
 		if( user != null ){ File.WriteAllText( Path.Combine( this.m_dir, "user1.dat" ), user ); }
-		if( eulaAgreed ){ File.WriteAllText( Path.Combine( this.m_dir, "eula_agreed" ), EulaActivity.EULA_VER ); }
+		if( eulaAgreed ){
+			// 前回の起動で EULA に同意している
+			PriritecEula eula = new GameObject( "eula" ).AddComponent<PriritecEula>();
+			eula.Create();
+			eula.UpCheckOK();
+			EngineHost.Reset();
+		}
 		TitleHost host = new TitleHost();
 		host.Start();
 		host.Frames( 30 );

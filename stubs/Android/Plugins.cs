@@ -1,6 +1,5 @@
 // Stand-in for the Android plugins: the news view, the contact mail and the local notifications, done on this machine and written to EngineHost.Log.
 using System.Collections.Generic;
-using System.Linq;
 using UnityEngine;
 
 namespace game.priritec.newsview
