@@ -23,13 +23,8 @@ namespace UnityEngine
 		public override bool Equals( object o ){ return ReferenceEquals( this, o ); }
 		public override int GetHashCode(){ return base.GetHashCode(); }
 
-		public static void Destroy( Object obj ){
-			if( obj is GameObject go ){
-				go.DestroyTree();
-			}else if( obj is Component c && !c.destroyed ){
-				c.gameObject.components.Remove( c );
-				c.Kill();
-			}
+		public static void Destroy( GameObject obj ){
+			obj.DestroyTree();
 		}
 
 		public static void DontDestroyOnLoad( Object target ){

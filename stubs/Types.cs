@@ -51,7 +51,7 @@ namespace UnityEngine
 		public static int frameCount { get; internal set; }
 	}
 
-	public enum KeyCode { Escape, Space, Return, UpArrow, DownArrow, LeftArrow, RightArrow, JoystickButton0 }
+	public enum KeyCode { Escape, Space, UpArrow, DownArrow, LeftArrow, RightArrow, JoystickButton0 }
 
 	public static class Input
 	{
@@ -96,7 +96,7 @@ namespace UnityEngine
 
 	public static class Screen
 	{
-		public static int height { get; set; } = 1280;
+		public static int height { get; } = 1280;
 	}
 
 	public static class Debug
