@@ -33,7 +33,7 @@ public class TitleSceneTests
 	}
 
 	private static bool Shown( UserUI.eUIKind kind, string path = null ){
-		Transform canvas = UIManager.Instance.transform.Find( kind.ToString() );
+		Transform canvas = TitleLayout.Root.Find( kind.ToString() );
 		return ( path == null ? canvas : canvas.Find( path ) ).gameObject.activeInHierarchy;
 	}
 
@@ -137,7 +137,9 @@ public class TitleSceneTests
 		Assert.False( UnityEngine.EventSystems.EventSystem.current.enabled );
 		Assert.Equal( "NewGamePlus=0\n", File.ReadAllText( Path.Combine( this.m_dir, "system.dat" ) ) );
 		Assert.Equal( "MyName=Bob\nMapID=1\n", File.ReadAllText( Path.Combine( this.m_dir, "user1.dat" ) ) );
-		Assert.Contains( "field map 1, name Bob, loading 3/3 done", host.Screen() );
+		string screen = host.Screen();
+		Assert.Contains( "field map 1, name Bob, loading 3/3 done", screen );
+		Assert.DoesNotContain( "[Canvas", screen );
 	}
 
 	[Fact]

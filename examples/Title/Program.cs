@@ -99,8 +99,8 @@ public class TitleHost
 		StringBuilder sb = new StringBuilder();
 		UserUI.eButtonUniquType cursor = HardKeyManager.Instance.GetGroupButtonType();
 		sb.AppendLine( "fade " + ( this.Scene.Evt.Alpha > 0.0f ? "black " + this.Scene.Evt.Alpha.ToString( "0.00" ) : "clear" ) );
-		foreach( Transform canvas in Children( UIManager.Instance.transform ) ){
-			if( !canvas.gameObject.activeSelf || canvas.GetComponent<UnityEngine.EventSystems.EventSystem>() != null ){ continue; }
+		foreach( Transform canvas in ( TitleLayout.Root == null ? Enumerable.Empty<Transform>() : Children( TitleLayout.Root ) ) ){
+			if( !canvas.gameObject.activeSelf ){ continue; }
 			sb.AppendLine( "[" + canvas.gameObject.name + "]" );
 			this.Describe( sb, canvas, "", cursor );
 		}

@@ -12,6 +12,8 @@ public static class TitleLayout
 {
 	/** 名前入力欄 */
 	public const string NAME_FIELD_PATH = "Window/InputField";
+	/** Canvasを置くシーンのルート（UIManager と違い、シーンの読み込みで破棄される） */
+	public static Transform Root { get; private set; }
 
 	/** ボタン（Canvas、パス、種類、ハードキーのグループと並び、Y座標） */
 	private static readonly (UserUI.eUIKind kind, string path, Btn type, Grp group, int index, float y)[] BUTTONS = {
@@ -51,9 +53,12 @@ public static class TitleLayout
 	/**
 	* Canvasを作る（タイトル画面以外は非表示で置く）
 	*/
-	public static GameObject Create( UserUI.eUIKind _kind, Transform _parent ){
+	public static GameObject Create( UserUI.eUIKind _kind ){
+		if( Root == null ){
+			Root = new GameObject( "TitleLayout" ).transform;
+		}
 		GameObject canvas = new GameObject( _kind.ToString() );
-		canvas.transform.SetParent( _parent );
+		canvas.transform.SetParent( Root );
 		canvas.SetActive( _kind == UserUI.eUIKind.CanvasTitle );
 		foreach( var b in BUTTONS ){
 			if( b.kind != _kind ){ continue; }

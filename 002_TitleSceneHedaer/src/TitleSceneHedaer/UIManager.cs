@@ -15,7 +15,7 @@ public class UIManager : SingletonMonoBehaviour<UIManager>
 	private void Awake(){
 		new GameObject( "EventSystem" ).AddComponent<EventSystem>().transform.SetParent( this.transform );
 		foreach( UserUI.eUIKind kind in System.Enum.GetValues( typeof(UserUI.eUIKind) ) ){
-			this.m_canvas[kind] = TitleLayout.Create( kind, this.transform );
+			this.m_canvas[kind] = TitleLayout.Create( kind );
 		}
 		foreach( UserUI btn in FindObjectsOfType<UserUI>( true ) ){
 			UserUI.eButtonUniquType type = btn.ButtonUniquType;
