@@ -77,6 +77,8 @@ public class LibraryTests
 		news.Hide();
 		news.Show();
 		news.RequestDestroy();
+		EngineHost.Pause( true );
+		EngineHost.Pause( false );
 		Assert.Equal( new[]{ "adv_view ja 50,1130", "adv_view_off", "adv_view ja 50,1130", "adv_view_off", "adv_view ja 50,1130", "adv_view_off" }, EngineHost.Log );
 	}
 

@@ -64,8 +64,9 @@ public class LocalNotification : MonoBehaviour {
 
 		using (AndroidJavaClass unityPlayer = new AndroidJavaClass ("com.unity3d.player.UnityPlayer")) {
 			using (AndroidJavaObject currentActivity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity")) {
-				AndroidJavaClass LocalNotification = new AndroidJavaClass ("jp.co.melretor.localnotification.localNotification");
-				LocalNotification.CallStatic("almOn",currentActivity,_title,_message,_delay);
+				using (AndroidJavaClass LocalNotification = new AndroidJavaClass ("jp.co.melretor.localnotification.localNotification")) {
+					LocalNotification.CallStatic("almOn",currentActivity,_title,_message,_delay);
+				}
 			}
 		}
 		
@@ -75,8 +76,9 @@ public class LocalNotification : MonoBehaviour {
 
 		using (AndroidJavaClass unityPlayer = new AndroidJavaClass ("com.unity3d.player.UnityPlayer")) {
 			using (AndroidJavaObject currentActivity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity")) {
-				AndroidJavaClass LocalNotification = new AndroidJavaClass ("jp.co.melretor.localnotification.localNotification");
-				LocalNotification.CallStatic("almOff",currentActivity);
+				using (AndroidJavaClass LocalNotification = new AndroidJavaClass ("jp.co.melretor.localnotification.localNotification")) {
+					LocalNotification.CallStatic("almOff",currentActivity);
+				}
 			}
 		}
 	}

@@ -7,13 +7,15 @@ using UnityEngine;
 public class PriritecNews : MonoBehaviour {
 	private AndroidJavaObject					m_priritec_adv_pop;
 	private bool								m_news_show;
+	private bool								m_news_reopen;
 
 
 	void OnApplicationPause( bool pause ){
 		if( pause ){
+			m_news_reopen = !CheckProcCancel() && CheckNowShow();
 			Hide();
 		}
-		else{
+		else if( m_news_reopen ){
 			Show();
 		}
 	}
