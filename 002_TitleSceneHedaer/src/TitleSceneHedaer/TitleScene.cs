@@ -187,8 +187,8 @@ public class TitleScene : BaseScene
 		Text text = this.ui.GetUIChild<Text>( UserUI.eUIKind.Canvas_Eula, TSH.EULA_CHECK_TEXT_PATH );
 		Image lineImage = this.ui.GetUIChild<Image>( UserUI.eUIKind.Canvas_Eula, TSH.EULA_CHECK_LINE_PATH );
 		string ver = PriritecEula.GetVersion();
-		string versionText = LocaleTextNames.GetLocaleText( 120 );
-		text.gameObject.GetComponent<Text>().text = versionText.Replace( "【バージョン】", ver );
+		string versionText = LocaleTextNames.GetLocaleText( LocaleTextNames.TITLE_EULA_VERSION_ID );
+		text.text = versionText.Replace( "【バージョン】", ver );
 		button.transform.GetComponent<RectTransform>().sizeDelta = new Vector2( text.preferredWidth, text.preferredHeight );
 		lineImage.rectTransform.sizeDelta = new Vector2( text.preferredWidth, lineImage.rectTransform.sizeDelta.y );
 		
@@ -462,7 +462,7 @@ public class TitleScene : BaseScene
 				// ニューゲームの確認を表示する
 				this.exData[I_TURN_STATE] = TSH.TURN_NEW_GAME_CHECK;
 				this.ui.SetUIActive( UserUI.eUIKind.CanvasTitle_NewGame_Check, true );
-				this.NewGameCheckText.text = LocaleTextNames.GetLocaleText( 121 );
+				this.NewGameCheckText.text = LocaleTextNames.GetLocaleText( LocaleTextNames.TITLE_NEWGAME_CHECK_ID );
 				this.isEx[IS_NEW_GAME_CHECK_AGAIN] = false;
 				this.hardKey.SetGroup(
 					eHardKeyButtonKind.Title_NewGameCheck,
@@ -631,7 +631,7 @@ public class TitleScene : BaseScene
 					// 2回目の確認でなければ、
 					// もう一回確認する
 					this.isEx[IS_NEW_GAME_CHECK_AGAIN] = true;
-					this.NewGameCheckText.text = LocaleTextNames.GetLocaleText( 124 );
+					this.NewGameCheckText.text = LocaleTextNames.GetLocaleText( LocaleTextNames.TITLE_NEWGAME_CHECK_2_ID );
 					this.hardKey.SetGroup(
 						eHardKeyButtonKind.Title_NewGameCheck,
 						0,
@@ -700,7 +700,7 @@ public class TitleScene : BaseScene
 				this.ui.SetUIChildActive( UserUI.eUIKind.CanvasTitle_NameInput, TSH.TITLE_NAME_CHECK_PATH, true );
 				this.exData[I_TURN_STATE] = TSH.TURN_NAME_CHECK;
 				// テキストを登録された名前に合わせる
-				this.ui.GetUIChild<Text>( UserUI.eUIKind.CanvasTitle_NameInput, TSH.TITLE_NAME_CHECK_TEXT_PATH ).text = LocaleTextNames.GetLocaleText( 133 ).Replace( "【名前】", this.NameField.text );
+				this.ui.GetUIChild<Text>( UserUI.eUIKind.CanvasTitle_NameInput, TSH.TITLE_NAME_CHECK_TEXT_PATH ).text = LocaleTextNames.GetLocaleText( LocaleTextNames.TITLE_INPUT_CHECK_ID ).Replace( "【名前】", this.NameField.text );
 				this.hardKey.SetGroup(
 					eHardKeyButtonKind.Title_NameCheck,
 					0,
