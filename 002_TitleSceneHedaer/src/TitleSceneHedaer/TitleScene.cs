@@ -985,27 +985,27 @@ public class TitleScene : BaseScene
 
 		// ---- データ準備 -----
 		// フィールドシーンへ遷移する
-		IEnumerator<float> m_scene = SingletonMonoBehaviour<SceneChangeManager>.Instance.ChangeSceneAsync( eSceneName.FieldScene );
-		while( m_scene.MoveNext() ){
-			yield return m_scene.Current;
+		IEnumerator<float> scene = SingletonMonoBehaviour<SceneChangeManager>.Instance.ChangeSceneAsync( eSceneName.FieldScene );
+		while( scene.MoveNext() ){
+			yield return scene.Current;
 		}
 		LoadingManager.Instance.NowProcCount ++;
 
 		// シーン呼び出し完了待ち
 		yield return -1.0f;
-		FieldScene m_filed = SingletonMonoBehaviour<SceneManager>.Instance.GetScene<FieldScene>(UserScene.eSceneKind.Field);
+		FieldScene field = SingletonMonoBehaviour<SceneManager>.Instance.GetScene<FieldScene>(UserScene.eSceneKind.Field);
 		// Polls each frame until the field scene has registered itself with the scene manager.
-		while( m_filed == null ){
+		while( field == null ){
 			yield return -1.0f;
-			m_filed = SingletonMonoBehaviour<SceneManager>.Instance.GetScene<FieldScene>(UserScene.eSceneKind.Field);
+			field = SingletonMonoBehaviour<SceneManager>.Instance.GetScene<FieldScene>(UserScene.eSceneKind.Field);
 		}
 		LoadingManager.Instance.NowProcCount ++;
 		yield return -1.0f;
 		// 名前データ登録を行う
 		this.dt.charStr[0,0] = this.dt.dataName[(int)OriginalGameData.eDataNameOriginal.MyName];
-		IEnumerator<float> m_loadMap = m_filed.LoadingMapData( this.dt.UserMapID, true );
-		while( m_loadMap.MoveNext() ){
-			yield return m_loadMap.Current;
+		IEnumerator<float> loadMap = field.LoadingMapData( this.dt.UserMapID, true );
+		while( loadMap.MoveNext() ){
+			yield return loadMap.Current;
 		}
 		LoadingManager.Instance.NowProcCount ++;
 	}
