@@ -114,30 +114,30 @@ namespace GameDataHeader {
 		//
 
 		// 基本ダメージ計算の乱数レンジ
-		public const float	DAMAGE_RATE_MIN		= ((float)0.900000);
+		public const float	DAMAGE_RATE_MIN		= 0.9f;
 		/// <summary>
 		/// The random factor spans 0.9 to 1.1, which is plus or minus 10% around the base damage.
 		/// </summary>
-		public const float	DAMAGE_RATE_MAX		= ((float)1.100000);
+		public const float	DAMAGE_RATE_MAX		= 1.1f;
 
-		public const int	DAMAGE_RATE_0		= ((int)1);
+		public const int	DAMAGE_RATE_0		= 1;
 
 
 		// 攻撃計算用
-		public const float	AT_CR_RATE			= ((float)1.500000);
-		public const float	AT_COUNT_RATE_0		= ((float)1.000000);
-		public const float	AT_COUNT_RATE_1		= ((float)0.500000);
+		public const float	AT_CR_RATE			= 1.5f;
+		public const float	AT_COUNT_RATE_0		= 1.0f;
+		public const float	AT_COUNT_RATE_1		= 0.5f;
 		/// <summary>
 		/// Rates step down 1.0, 0.5, 0.2 from the first entry to the third.
 		/// </summary>
-		public const float	AT_COUNT_RATE_2		= ((float)0.200000);
+		public const float	AT_COUNT_RATE_2		= 0.2f;
 
 
 		// クリティカル計算用
 		public const int	CR_VAL_MAX			= 100;
 		public const int	CR_VAL_MIN			= 0;
-		public const float	CR_BONUS_RATE_0		= ((float)1.800000);
-		public const float	CR_BONUS_RATE_1		= ((float)100.000000);
+		public const float	CR_BONUS_RATE_0		= 1.8f;
+		public const float	CR_BONUS_RATE_1		= 100.0f;
 		public const int	CR_BONUS_ENEMY_VAL	= 0;
 
 
@@ -151,8 +151,8 @@ namespace GameDataHeader {
 		public const int	CO_BONUS_LOW_VAL	= 0;
 		public const int	CO_BONUS_OTHER_VAL	= 10;
 		public const int	CO_BONUS_ENEMY_VAL	= 0;
-		public const float	CO_COUNT_RATE_0		= ((float)1.000000);
-		public const float	CO_COUNT_RATE_1		= ((float)0.500000);
+		public const float	CO_COUNT_RATE_0		= 1.0f;
+		public const float	CO_COUNT_RATE_1		= 0.5f;
 		/// <summary>
 		/// CO_COUNT_RATE_0 and CO_COUNT_RATE_1 are two rates, matching CO_COUNT_MAX = 2.
 		/// </summary>
@@ -166,11 +166,11 @@ namespace GameDataHeader {
 
 		// スーパーガード
 		public const int	SU_GU_TURN			= 1;
-		public const float	SU_GU_DF_RATE		= ((float)2.000000);
+		public const float	SU_GU_DF_RATE		= 2.0f;
 		/// <summary>
 		/// Defence is doubled (2.0) and damage halved (0.5) for SU_GU_TURN turns.
 		/// </summary>
-		public const float	SU_GU_DA_RATE		= ((float)0.500000);
+		public const float	SU_GU_DA_RATE		= 0.5f;
 
 
 		// エレメント
@@ -243,7 +243,7 @@ namespace GameDataHeader {
 		// ステータス 毒
 		// 1ターンにステータスの毒消し以外のスキル使った回数分（重ね掛け可）、
 		// HPが減っていく・スキルのダメージ(乱数加算前)の5％・被ダメージ上昇効果もあり
-		public const float	ST_PO_DAMAGE_RATE		= ((float)0.050000);	// ダメージ率（とうけいとう）
+		public const float	ST_PO_DAMAGE_RATE		= 0.05f;	// ダメージ率（とうけいとう）
 		/// <summary>
 		/// The damage rate 0.05 is the 5% named in the comment above.
 		/// </summary>
@@ -253,26 +253,26 @@ namespace GameDataHeader {
 		// ステータス 猛毒
 		// 1ターンにステータスの毒消し以外のスキル使った回数分（重ね掛け可）、
 		// HPが減っていく・スキルのダメージ(乱数加算前)の5％・被ダメージ上昇効果もあり
-		public const float	ST_BU_DAMAGE_RATE		= ((float)0.050000);	// ダメージ率（とうけいとう）
+		public const float	ST_BU_DAMAGE_RATE		= 0.05f;	// ダメージ率（とうけいとう）
 		public const int	ST_BU_TURN				= 3;					// 効果時間
 
 
 		// ステータス 蝕まれ
 		// 毎ターンHPが減っていき、解除しなければ3ターンごとにダメージが増えていく
 		// HPの最大値の30%ダメージ・36%・42%・48%・という風に6%ずつダメージが増えていってる
-		public const float	ST_VE_DAMAGE_RATE_0		= ((float)0.300000);	// 基本ダメージ率（とうけいとう）
+		public const float	ST_VE_DAMAGE_RATE_0		= 0.3f;	// 基本ダメージ率（とうけいとう）
 		/// <summary>
 		/// 0.3 is the 30% start from the comment above; the 6% step is not held in any constant
 		/// here.
 		/// </summary>
-		public const float	ST_VE_DAMAGE_RATE_1		= ((float)1.000000);	// 加算重ねがけ変数
+		public const float	ST_VE_DAMAGE_RATE_1		= 1.0f;	// 加算重ねがけ変数
 		public const int	ST_VE_NEXT_COUNT		= 3;					// 何ターン連続で再計算するか（3ターンはやっぱり同じダメージ）
 
 
 		// ステータス 呪い
 		// 毎ターンHPが減っていき、解除しなければ3ターンごとにダメージが増えていく
 		// HPの最大値の30%ダメージ・36%・42%・48%・という風に6%ずつダメージが増えていってる
-		public const float	ST_CU_DAMAGE_RATE		= ((float)1.000000);	// 基本ダメージ率（とうけいとう）
+		public const float	ST_CU_DAMAGE_RATE		= 1.0f;	// 基本ダメージ率（とうけいとう）
 		public const int	ST_CU_NEXT_COUNT		= 3;					// 何ターン連続で再計算するか（3ターンはやっぱり同じダメージ）
 
 
@@ -299,12 +299,12 @@ namespace GameDataHeader {
 
 		// ステータス 絶縁
 		public const int	ST_WE_TURN				= 3;					// 効果時間
-		public const float	ST_WE_AT_RATE			= ((float)0.500000);
-		public const float	ST_WE_DF_RATE			= ((float)0.500000);
+		public const float	ST_WE_AT_RATE			= 0.5f;
+		public const float	ST_WE_DF_RATE			= 0.5f;
 
 
 		// ステータス 再生
-		public const float	ST_RE_VAL				= ((float)0.05000);		//回復値（とうけいとう）
+		public const float	ST_RE_VAL				= 0.05f;		//回復値（とうけいとう）
 		public const int	ST_RE_TURN				= 4;				// 効果時間　うん、初期表示した所に書いているよ
 
 
@@ -333,22 +333,22 @@ namespace GameDataHeader {
 
 		// ステータス　バーストの中のステータス
 		public const int	ST_BA_TURN				= 1;					// 効果時間
-		public const float	ST_BA_DAMAGE_RATE		= ((float)0.500000);	// ダメージ加算率　　（２割だと少し減らしてるのでここのパラメーター調整すればいいです）
+		public const float	ST_BA_DAMAGE_RATE		= 0.5f;	// ダメージ加算率　　（２割だと少し減らしてるのでここのパラメーター調整すればいいです）
 
 
 		// ステータス　ターゲット集中
 		public const int	ST_TW_TURN				= 1;					// 効果時間
-		public const float	ST_TW_DAMAGE_RATE		= ((float)2.000000);	// 被ダメージ集中率
+		public const float	ST_TW_DAMAGE_RATE		= 2.0f;	// 被ダメージ集中率
 
 
 		// ステータス 蘇生
-		public const float	ST_RS_RATE				= ((float)0.80000);	// 回復値（とうけいとう）
+		public const float	ST_RS_RATE				= 0.8f;	// 回復値（とうけいとう）
 
 
 		// ステータスの率アップ用
 		// ほぼ非公開、データ作りするとき参考にしてください。
 		// 蝕まれ、呪い、再生、絶縁、凍結、沈黙は違うパラメータを使っている
-		public const float	ST_RATE_0			= ((float)0.500000);
+		public const float	ST_RATE_0			= 0.5f;
 		/// <summary>
 		/// The float and the int rate serve different statuses; the comment above lists which
 		/// statuses take other parameters.
@@ -362,11 +362,11 @@ namespace GameDataHeader {
 
 
 		// アブノーマルステータスの攻撃判定値
-		public const float	ST_EL_UN_RATE		= ((float)0.000000);
+		public const float	ST_EL_UN_RATE		= 0.0f;
 		/// <summary>
 		/// The two rates pair with ST_EL_UN and ST_EL_RS: 0.0 and 0.5.
 		/// </summary>
-		public const float	ST_EL_RS_RATE		= ((float)0.500000);
+		public const float	ST_EL_RS_RATE		= 0.5f;
 
 
 
@@ -406,21 +406,21 @@ namespace GameDataHeader {
 		// バフ、デバフが　　　どのぐらい上がる？
 
 		// 攻撃力が１.２倍に増加　
-		public const float	BF_AT_RATE			= ((float)0.200000);	// 上がる割合			攻撃力
+		public const float	BF_AT_RATE			= 0.2f;	// 上がる割合			攻撃力
 		/// <summary>
 		/// Rates are added to 1: a buff gives 1 + 0.2 = 1.2 and a debuff 1 - 0.2 = 0.8.
 		/// </summary>
-		public const float	DBF_AT_RATE			= ((float)-0.200000);
+		public const float	DBF_AT_RATE			= -0.2f;
 		// 防御力が１.２倍に増加　
-		public const float	BF_DF_RATE			= ((float)0.200000);	// 上がる割合			防御力
-		public const float	DBF_DF_RATE			= ((float)-0.200000);
+		public const float	BF_DF_RATE			= 0.2f;	// 上がる割合			防御力
+		public const float	DBF_DF_RATE			= -0.2f;
 		
 		// クリティカル率が1.5倍に増加　
-		public const float	BF_CR_RATE			= ((float)0.500000);	// 上がる割合			クリティカル
+		public const float	BF_CR_RATE			= 0.5f;	// 上がる割合			クリティカル
 		/// <summary>
 		/// A buff gives 1 + 0.5 = 1.5, the "1.5 times" in the comment above; a debuff gives 0.5.
 		/// </summary>
-		public const float	DBF_CR_RATE			= ((float)-0.500000);
+		public const float	DBF_CR_RATE			= -0.5f;
 
 		/// <summary>
 		/// A flat amount kept beside the rate; the signs are mirrored between buff and debuff.
@@ -430,14 +430,14 @@ namespace GameDataHeader {
 
 
 
-		public const float	BF_CO_RATE			= ((float)0.500000);	// 上がる割合			攻撃回避
-		public const float	DBF_CO_RATE			= ((float)-0.500000);
+		public const float	BF_CO_RATE			= 0.5f;	// 上がる割合			攻撃回避
+		public const float	DBF_CO_RATE			= -0.5f;
 
 		public const int	BF_CO_ADD			= 30;					// 上がる固定数			攻撃回避
 		public const int	DBF_CO_ADD			= -30;
 
-		public const float	BF_AV_RATE			= ((float)0.500000);	// 上がる割合			魔法回避
-		public const float	DBF_AV_RATE			= ((float)-0.500000);
+		public const float	BF_AV_RATE			= 0.5f;	// 上がる割合			魔法回避
+		public const float	DBF_AV_RATE			= -0.5f;
 
 		public const int	BF_AV_ADD			= 30;					// 上がる固定数			魔法回避
 		public const int	DBF_AV_ADD			= -30;
